@@ -3828,6 +3828,7 @@ namespace ValdeLix
 			else
 			{
 				this.l67 = 0;
+				this.PlugInSelect.SelectedItem = "0%";
 			}
 			this.P2HybridCalc();
 			this.Calculate_Result();

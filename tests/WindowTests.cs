@@ -92,9 +92,12 @@ namespace ValdeLix.Tests
 				Pick(form, "PlugInSelect", "20%");
 				Assert.True(Find<CheckBox>(form, "P2Hybrid").Checked);
 				Assert.Equal("Carbon Dioxide Reduction = 32.5%", Result(form));
+				Check(form, "MildHybrid");
+				Assert.Equal("Carbon Dioxide Reduction = 12.3%", Result(form));
+				Pick(form, "PlugInSelect", "20%");
 				Find<CheckBox>(form, "P2Hybrid").Checked = false;
-				Pick(form, "PlugInSelect", "0%");
-				Assert.False(Find<CheckBox>(form, "P2Hybrid").Checked);
+				Assert.Equal("Carbon Dioxide Reduction = 0%", Result(form));
+				Assert.Equal("0%", Find<ComboBox>(form, "PlugInSelect").SelectedItem);
 			}
 		}
 
