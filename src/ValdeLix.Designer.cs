@@ -3219,159 +3219,128 @@ namespace ValdeLix
 			this.l69 = 0;
 			this.l70 = 0;
 			this.l71 = 0;
-			bool isChecked = this.LowFrictionLubricants.Checked;
-			if (isChecked)
+			if (this.LowFrictionLubricants.Checked)
 			{
 				this.l35 = 1;
 			}
-			isChecked = this.IntakeCamPhasing.Checked;
-			if (isChecked)
+			if (this.IntakeCamPhasing.Checked)
 			{
 				this.l38 = 1;
 			}
-			isChecked = this.DualCamPhasing.Checked;
-			if (isChecked)
+			if (this.DualCamPhasing.Checked)
 			{
 				this.l39 = 1;
 			}
-			isChecked = this.CoupledCamPhasing.Checked;
-			if (isChecked)
+			if (this.CoupledCamPhasing.Checked)
 			{
 				this.l40 = 1;
 			}
-			isChecked = this.CylinderDeactivation.Checked;
-			if (isChecked)
+			if (this.CylinderDeactivation.Checked)
 			{
 				this.l41 = 1;
 			}
-			isChecked = this.DiscreteVariableValveLift.Checked;
-			if (isChecked)
+			if (this.DiscreteVariableValveLift.Checked)
 			{
 				this.l42 = 1;
 			}
-			isChecked = this.ContinuousVariableValveLift.Checked;
-			if (isChecked)
+			if (this.ContinuousVariableValveLift.Checked)
 			{
 				this.l43 = 1;
 			}
-			isChecked = this.FiveSpeedAutomatic.Checked;
-			if (isChecked)
+			if (this.FiveSpeedAutomatic.Checked)
 			{
 				this.l45 = 1;
 			}
-			isChecked = this.SixSpeedAutomatic.Checked;
-			if (isChecked)
+			if (this.SixSpeedAutomatic.Checked)
 			{
 				this.l46 = 1;
 			}
-			isChecked = this.EightSpeedAutomatic.Checked;
-			if (isChecked)
+			if (this.EightSpeedAutomatic.Checked)
 			{
 				this.l47 = 1;
 			}
-			isChecked = this.ContinuouslyVariable.Checked;
-			if (isChecked)
+			if (this.ContinuouslyVariable.Checked)
 			{
 				this.l48 = 1;
 			}
-			isChecked = this.WetClutchAutomatedManual.Checked;
-			if (isChecked)
+			if (this.WetClutchAutomatedManual.Checked)
 			{
 				this.l49 = 1;
 			}
-			isChecked = this.DryClutchAutomatedManual.Checked;
-			if (isChecked)
+			if (this.DryClutchAutomatedManual.Checked)
 			{
 				this.l50 = 1;
 			}
-			isChecked = this.AggressiveShiftLogic.Checked;
-			if (isChecked)
+			if (this.AggressiveShiftLogic.Checked)
 			{
 				this.l51 = 1;
 			}
-			isChecked = this.OptimizedShiftLogic.Checked;
-			if (isChecked)
+			if (this.OptimizedShiftLogic.Checked)
 			{
 				this.l52 = 1;
 			}
-			isChecked = this.AggressiveTorqueConverterLockup.Checked;
-			if (isChecked)
+			if (this.AggressiveTorqueConverterLockup.Checked)
 			{
 				this.l53 = 1;
 			}
-			isChecked = this.StartStop.Checked;
-			if (isChecked)
+			if (this.StartStop.Checked)
 			{
 				this.l55 = 1;
 			}
-			isChecked = this.AlternatorRegen.Checked;
-			if (isChecked)
+			if (this.AlternatorRegen.Checked)
 			{
 				this.l57 = 1;
 			}
-			isChecked = this.ElectricPowerSteering.Checked;
-			if (isChecked)
+			if (this.ElectricPowerSteering.Checked)
 			{
 				this.l58 = 1;
 				this.k58 = 1f;
 			}
-			isChecked = this.ImprovedAccessories.Checked;
-			if (isChecked)
+			if (this.ImprovedAccessories.Checked)
 			{
 				this.l59 = 1;
 			}
-			isChecked = this.HVAccessories.Checked;
-			if (isChecked)
+			if (this.HVAccessories.Checked)
 			{
 				this.l60 = 1;
 			}
-			isChecked = this.ImprovedAlternator.Checked;
-			if (isChecked)
+			if (this.ImprovedAlternator.Checked)
 			{
 				this.l61 = 1;
 			}
-			isChecked = this.StoichiometricGasDirectInjection.Checked;
-			if (isChecked)
+			if (this.StoichiometricGasDirectInjection.Checked)
 			{
 				this.l62 = 1;
 			}
-			isChecked = this.SGDIEGR.Checked;
-			if (isChecked)
+			if (this.SGDIEGR.Checked)
 			{
 				this.l63 = 1;
 			}
-			isChecked = this.LeanBurnGasDirectInjection.Checked;
-			if (isChecked)
+			if (this.LeanBurnGasDirectInjection.Checked)
 			{
 				this.l64 = 1;
 			}
-			isChecked = this.DieselLeanNoxTrap.Checked;
-			if (isChecked)
+			if (this.DieselLeanNoxTrap.Checked)
 			{
 				this.l65 = 1;
 			}
-			isChecked = this.DieselSelectiveCatalyticReduction.Checked;
-			if (isChecked)
+			if (this.DieselSelectiveCatalyticReduction.Checked)
 			{
 				this.l66 = 1;
 			}
-			isChecked = this.SecondaryAxleDisconnect.Checked;
-			if (isChecked)
+			if (this.SecondaryAxleDisconnect.Checked)
 			{
 				this.l68 = 1;
 			}
-			isChecked = this.LowDragBrakes.Checked;
-			if (isChecked)
+			if (this.LowDragBrakes.Checked)
 			{
 				this.l69 = 1;
 			}
-			isChecked = this.Atkinson.Checked;
-			if (isChecked)
+			if (this.Atkinson.Checked)
 			{
 				this.l70 = 1;
 			}
-			isChecked = this.AdvancedDiesel.Checked;
-			if (isChecked)
+			if (this.AdvancedDiesel.Checked)
 			{
 				this.l71 = 1;
 			}
@@ -3386,8 +3355,7 @@ namespace ValdeLix
 			this.c84 = (float)(1.0 - (1.0 - 0.02 * (double)this.l35) * (1.0 - (double)this.l36 * 0.075 * ((this.k36 == 1) ? 0.95 : ((this.k36 == 2) ? 1.7 : 0.0))) * (1.0 + 0.025 * (double)this.l37) * (1.0 + 0.035 * (double)this.l38) * (1.0 + 0.025 * (double)this.l39) * (1.0 + 0.025 * (double)this.l40) * (1.0 + 0.025 * (double)this.l41) * (1.0 + 0.03 * (double)this.l42) * (1.0 + 0.03 * (double)this.l43) * (1.0 - (double)((float)this.l44 * 0f * this.k44)) * (1.0 - 0.11 * (double)this.l52) * (1.0 - 0.03 * (double)this.l55) * (1.0 - 0.03 * (double)this.l56) * (1.0 + 0.1 * (double)this.l65) * (1.0 + 0.1 * (double)this.l71));
 			this.c85 = (float)(1.0 - (1.0 - 0.205 * (double)this.l37) * (1.0 - 0.135 * (double)this.l38) * (1.0 - 0.235 * (double)this.l39) * (1.0 - 0.235 * (double)this.l40) * (1.0 - 0.3 * (double)this.l41) * (1.0 - 0.27 * (double)this.l42) * (1.0 - 0.33 * (double)this.l43) * (1.0 - 1.4 * (double)this.k44 * (double)this.l44) * (1.0 - 0.06 * (double)this.l45) * (1.0 - 0.41 * (double)this.l48) * (1.0 - 0.105 * (double)this.l51) * (1.0 - 0.11 * (double)this.l52) * (1.0 - 0.08 * (double)this.l46) * (1.0 - 0.15 * (double)this.l47) * (1.0 - 0.03 * (double)this.l55) * (1.0 - 0.03 * (double)this.l56) * (1.0 - 0.1 * (double)this.l57) * (1.0 - 0.41 * (double)this.l64) * (1.0 - 0.7 * (double)this.l65) * (1.0 - 0.7 * (double)this.l66) * (1.0 - 0.0 * (double)this.l67) * (1.0 + 0.3 * (double)this.l70) * (1.0 - 0.7 * (double)this.l71));
 			this.c86 = (float)((double)this.b19 * ((double)this.b19 + 0.002 * (double)this.l38) / (double)this.b19 * ((double)this.b19 + 0.002 * (double)this.l39) / (double)this.b19 * ((double)this.b19 + 0.002 * (double)this.l40) / (double)this.b19 * ((double)this.b19 + 0.001 * (double)this.l52) / (double)this.b19 * ((double)this.b19 + 0.001 * (double)this.l46) / (double)this.b19 * ((double)this.b19 + 0.005 * (double)this.l47) / (double)this.b19 * ((double)this.b19 + 0.0055 * (double)this.l62) / (double)this.b19 * ((double)this.b19 + 0.019 * (double)this.l63) / (double)this.b19 * ((double)this.b19 + 0.015 * (double)this.l64) / (double)this.b19 * ((double)this.b19 + 0.1 * (double)this.l65) / (double)this.b19 * ((double)this.b19 + 0.115 * (double)this.l66) / (double)this.b19 * ((double)this.b19 + 0.018 * (double)this.l67) / (double)this.b19 * ((this.l44 == 1) ? (1.013 + 0.055 * (double)this.k44) : 1.0) * (1.0 - 0.12 * (double)this.k32 * (double)this.l32) * (1.0 - 0.08 * (double)this.k33 * (double)this.l33) * (1.0 - 0.08 * (double)this.k34 * (double)this.l34) * ((double)this.b19 + 0.065 * (double)this.l70) / (double)this.b19 * ((double)this.b19 + 0.056 * (double)this.l71) / (double)this.b19);
-			bool condition = this.c79 < 0.95f;
-			if (condition)
+			if (this.c79 < 0.95f)
 			{
 				this.e79 = this.c79;
 			}
@@ -3395,8 +3363,7 @@ namespace ValdeLix
 			{
 				this.e79 = 0.95f;
 			}
-			condition = (this.c80 < 1f);
-			if (condition)
+			if (this.c80 < 1f)
 			{
 				this.e80 = this.c80;
 			}
@@ -3404,8 +3371,7 @@ namespace ValdeLix
 			{
 				this.e80 = 1f;
 			}
-			condition = (this.c81 < 1f);
-			if (condition)
+			if (this.c81 < 1f)
 			{
 				this.e81 = this.c81;
 			}
@@ -3413,8 +3379,7 @@ namespace ValdeLix
 			{
 				this.e81 = 1f;
 			}
-			condition = (this.c82 < 0.6f);
-			if (condition)
+			if (this.c82 < 0.6f)
 			{
 				this.e82 = this.c82;
 			}
@@ -3422,8 +3387,7 @@ namespace ValdeLix
 			{
 				this.e82 = 0.6f;
 			}
-			condition = (this.c83 < 0.8f);
-			if (condition)
+			if (this.c83 < 0.8f)
 			{
 				this.e83 = this.c83;
 			}
@@ -3431,8 +3395,7 @@ namespace ValdeLix
 			{
 				this.e83 = 0.8f;
 			}
-			condition = (this.c84 < 0.5f);
-			if (condition)
+			if (this.c84 < 0.5f)
 			{
 				this.e84 = this.c84;
 			}
@@ -3440,8 +3403,7 @@ namespace ValdeLix
 			{
 				this.e84 = 0.5f;
 			}
-			condition = (this.c85 < 0.9f);
-			if (condition)
+			if (this.c85 < 0.9f)
 			{
 				this.e85 = this.c85;
 			}
@@ -3449,8 +3411,7 @@ namespace ValdeLix
 			{
 				this.e85 = 0.9f;
 			}
-			condition = (this.c86 < 0.5f);
-			if (condition)
+			if (this.c86 < 0.5f)
 			{
 				this.e86 = this.c86;
 			}
@@ -3495,15 +3456,13 @@ namespace ValdeLix
 			this.m25 = this.m24 * 9087f;
 			this.a24 = this.h20 * this.g19 / (this.h19 * this.g20) * (1f - this.k73 * (float)this.l73);
 			this.m28 = this.a24 * this.m24;
-			condition = (this.l65 + this.l66 + this.l71 > 0);
-			if (condition)
+			if (this.l65 + this.l66 + this.l71 > 0)
 			{
 				this.m28 = (float)((double)this.m28 / 1.117);
 			}
 			this.m27 = 1f / this.m28;
 			this.m29 = this.m28 * 9087f;
-			condition = (this.l65 + this.l66 + this.l71 > 0);
-			if (condition)
+			if (this.l65 + this.l66 + this.l71 > 0)
 			{
 				this.m29 = this.m28 * 10180f;
 			}
@@ -3570,21 +3529,18 @@ namespace ValdeLix
 
 		private void EngineFrictionSelection_SelectedValueChanged(object sender, EventArgs e)
 		{
-			bool matches = Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "None", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "None", false))
 			{
 				this.k36 = 0;
 				this.l36 = 0;
 			}
-			matches = Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "Level 1", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "Level 1", false))
 			{
 				this.k36 = 1;
 				this.l36 = 1;
 				this.AdvancedDiesel.Checked = false;
 			}
-			matches = Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "Level 2", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "Level 2", false))
 			{
 				this.k36 = 2;
 				this.l36 = 1;
@@ -3600,35 +3556,30 @@ namespace ValdeLix
 
 		private void DownsizeSelect_SelectedValueChanged(object sender, EventArgs e)
 		{
-			bool matches = Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "None", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "None", false))
 			{
 				this.k44 = 0f;
 				this.l44 = 0;
 			}
-			matches = Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "18 Bar", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "18 Bar", false))
 			{
 				this.k44 = 0.33f;
 				this.l44 = 1;
 				this.DownsizeCalc();
 			}
-			matches = Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "21 Bar", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "21 Bar", false))
 			{
 				this.k44 = 0.42f;
 				this.l44 = 1;
 				this.DownsizeCalc();
 			}
-			matches = Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "24 Bar", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "24 Bar", false))
 			{
 				this.k44 = 0.5f;
 				this.l44 = 1;
 				this.DownsizeCalc();
 			}
-			matches = Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "27 Bar", false);
-			if (matches)
+			if (Operators.ConditionalCompareObjectEqual(this.DownsizeSelect.SelectedItem, "27 Bar", false))
 			{
 				this.k44 = 0.55f;
 				this.l44 = 1;
@@ -3807,8 +3758,7 @@ namespace ValdeLix
 
 		private void MildHybridCalc()
 		{
-			bool isChecked = this.MildHybrid.Checked;
-			if (isChecked)
+			if (this.MildHybrid.Checked)
 			{
 				this.k67 = this.MHEV_Motor_Size;
 			}
@@ -3836,8 +3786,7 @@ namespace ValdeLix
 
 		private void P2HybridCalc()
 		{
-			bool isChecked = this.P2Hybrid.Checked;
-			if (isChecked)
+			if (this.P2Hybrid.Checked)
 			{
 				this.k67 = this.P2_Motor_Size;
 			}
@@ -3894,8 +3843,7 @@ namespace ValdeLix
 
 		private void AggressiveShiftLogic_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.AggressiveShiftLogic.Checked;
-			if (isChecked)
+			if (this.AggressiveShiftLogic.Checked)
 			{
 				this.OptimizedShiftLogic.Checked = false;
 			}
@@ -3904,8 +3852,7 @@ namespace ValdeLix
 
 		private void OptimizedShiftLogic_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.OptimizedShiftLogic.Checked;
-			if (isChecked)
+			if (this.OptimizedShiftLogic.Checked)
 			{
 				this.AggressiveShiftLogic.Checked = false;
 			}
@@ -4016,8 +3963,7 @@ namespace ValdeLix
 
 		private void SmallCar_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.SmallCar.Checked;
-			if (isChecked)
+			if (this.SmallCar.Checked)
 			{
 				this.c4 = 106f;
 				this.e4 = 103f;
@@ -4043,8 +3989,7 @@ namespace ValdeLix
 
 		private void StandardCar_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.StandardCar.Checked;
-			if (isChecked)
+			if (this.StandardCar.Checked)
 			{
 				this.c4 = 158f;
 				this.e4 = 161f;
@@ -4070,8 +4015,7 @@ namespace ValdeLix
 
 		private void LargeCar_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.LargeCar.Checked;
-			if (isChecked)
+			if (this.LargeCar.Checked)
 			{
 				this.c4 = 250f;
 				this.e4 = 250f;
@@ -4097,8 +4041,7 @@ namespace ValdeLix
 
 		private void SmallMPV_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.SmallMPV.Checked;
-			if (isChecked)
+			if (this.SmallMPV.Checked)
 			{
 				this.c4 = 169f;
 				this.e4 = 161f;
@@ -4124,8 +4067,7 @@ namespace ValdeLix
 
 		private void LargeMPV_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.LargeMPV.Checked;
-			if (isChecked)
+			if (this.LargeMPV.Checked)
 			{
 				this.c4 = 205f;
 				this.e4 = 240f;
@@ -4151,8 +4093,7 @@ namespace ValdeLix
 
 		private void Truck_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.Truck.Checked;
-			if (isChecked)
+			if (this.Truck.Checked)
 			{
 				this.c4 = 300f;
 				this.e4 = 365f;
@@ -4189,8 +4130,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			bool condition = (double)this.float1 > 0.0;
-			if (condition)
+			if ((double)this.float1 > 0.0)
 			{
 				this.l33 = 1;
 				this.k33 = this.float1;
@@ -4209,8 +4149,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			bool condition = (double)this.float1 > 0.0;
-			if (condition)
+			if ((double)this.float1 > 0.0)
 			{
 				this.l32 = 1;
 				this.k32 = this.float1;
@@ -4229,8 +4168,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			bool condition = (double)this.float1 > 0.0;
-			if (condition)
+			if ((double)this.float1 > 0.0)
 			{
 				this.l34 = 1;
 				this.k34 = this.float1;
@@ -4246,16 +4184,14 @@ namespace ValdeLix
 		private void PlugInSelect_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.str1 = Conversions.ToString(this.PlugInSelect.SelectedItem);
-			bool condition = Operators.CompareString(this.str1, "0%", false) != 0;
-			if (condition)
+			if (Operators.CompareString(this.str1, "0%", false) != 0)
 			{
 				this.P2Hybrid.Checked = true;
 			}
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			condition = ((double)this.float1 > 0.0);
-			if (condition)
+			if ((double)this.float1 > 0.0)
 			{
 				this.l73 = 1;
 				this.k73 = this.float1;
@@ -4270,8 +4206,7 @@ namespace ValdeLix
 
 		private void HEG_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.HEG.Checked;
-			if (isChecked)
+			if (this.HEG.Checked)
 			{
 				this.l54 = 1;
 			}
