@@ -3347,14 +3347,14 @@ namespace ValdeLix
 			this.d13 = this.d12 * (1f - (this.g13 + this.h13 + this.i13 + this.j13 + this.k13 + this.l13));
 			this.e13 = this.e12 * (1f - (this.g13 + this.h13 + this.i13 + this.j13 + this.k13 + this.l13));
 			this.f13 = this.f12 * (1f - (this.g13 + this.h13 + this.i13 + this.j13 + this.k13 + this.l13));
-			this.c79 = (float)(1.0 - (1f - this.k32 * (float)this.l32) * (1.0 - 0.11 * (double)this.l56) * (1.0 - Math.Exp(-0.6698 / ((double)this.k67 / (0.746 * (double)this.i4))) * (double)this.l67) * (1.0 - 0.035 * (double)this.l69));
-			this.c80 = (float)(1.0 - (1.0 - (double)this.k33 * (double)this.l33 * 0.835));
-			this.c81 = (float)(1.0 - (1.0 - (double)this.k34 * (double)this.l34 * 0.675) * (double)(1f - this.k32 * (float)this.l32));
-			this.c82 = (float)(1.0 - (1.0 - 0.13 * (double)this.l47) * (1.0 + 0.05 * (double)this.l48) * (1.0 - 0.21 * (double)this.l49) * (1.0 - 0.25 * (double)this.l50) * (1.0 - 0.02 * (double)this.l53) * (1.0 - (double)(this.k54 * (float)this.l54)) * (1.0 - 0.02 * (double)this.l55) * (1.0 - 0.02 * (double)this.l56) * (1.0 - 0.06 * (double)this.l68) - 0.48 * (double)this.l67 - 0.12 * (double)this.l71);
-			this.c83 = (float)(1.0 - (1.0 - 0.0 * (double)this.l57) * (1.0 - 0.22 * (double)this.k58 * (double)this.l58) * (1.0 - 0.12 * (double)this.l59) * (1.0 - 0.42 * (double)this.l60) * (1.0 - 0.15 * (double)this.l61) * (1.0 - 0.6 * (double)this.l67));
-			this.c84 = (float)(1.0 - (1.0 - 0.02 * (double)this.l35) * (1.0 - (double)this.l36 * 0.075 * ((this.k36 == 1) ? 0.95 : ((this.k36 == 2) ? 1.7 : 0.0))) * (1.0 + 0.025 * (double)this.l37) * (1.0 + 0.035 * (double)this.l38) * (1.0 + 0.025 * (double)this.l39) * (1.0 + 0.025 * (double)this.l40) * (1.0 + 0.025 * (double)this.l41) * (1.0 + 0.03 * (double)this.l42) * (1.0 + 0.03 * (double)this.l43) * (1.0 - (double)((float)this.l44 * 0f * this.k44)) * (1.0 - 0.11 * (double)this.l52) * (1.0 - 0.03 * (double)this.l55) * (1.0 - 0.03 * (double)this.l56) * (1.0 + 0.1 * (double)this.l65) * (1.0 + 0.1 * (double)this.l71));
-			this.c85 = (float)(1.0 - (1.0 - 0.205 * (double)this.l37) * (1.0 - 0.135 * (double)this.l38) * (1.0 - 0.235 * (double)this.l39) * (1.0 - 0.235 * (double)this.l40) * (1.0 - 0.3 * (double)this.l41) * (1.0 - 0.27 * (double)this.l42) * (1.0 - 0.33 * (double)this.l43) * (1.0 - 1.4 * (double)this.k44 * (double)this.l44) * (1.0 - 0.06 * (double)this.l45) * (1.0 - 0.41 * (double)this.l48) * (1.0 - 0.105 * (double)this.l51) * (1.0 - 0.11 * (double)this.l52) * (1.0 - 0.08 * (double)this.l46) * (1.0 - 0.15 * (double)this.l47) * (1.0 - 0.03 * (double)this.l55) * (1.0 - 0.03 * (double)this.l56) * (1.0 - 0.1 * (double)this.l57) * (1.0 - 0.41 * (double)this.l64) * (1.0 - 0.7 * (double)this.l65) * (1.0 - 0.7 * (double)this.l66) * (1.0 - 0.0 * (double)this.l67) * (1.0 + 0.3 * (double)this.l70) * (1.0 - 0.7 * (double)this.l71));
-			this.c86 = (float)((double)this.b19 * ((double)this.b19 + 0.002 * (double)this.l38) / (double)this.b19 * ((double)this.b19 + 0.002 * (double)this.l39) / (double)this.b19 * ((double)this.b19 + 0.002 * (double)this.l40) / (double)this.b19 * ((double)this.b19 + 0.001 * (double)this.l52) / (double)this.b19 * ((double)this.b19 + 0.001 * (double)this.l46) / (double)this.b19 * ((double)this.b19 + 0.005 * (double)this.l47) / (double)this.b19 * ((double)this.b19 + 0.0055 * (double)this.l62) / (double)this.b19 * ((double)this.b19 + 0.019 * (double)this.l63) / (double)this.b19 * ((double)this.b19 + 0.015 * (double)this.l64) / (double)this.b19 * ((double)this.b19 + 0.1 * (double)this.l65) / (double)this.b19 * ((double)this.b19 + 0.115 * (double)this.l66) / (double)this.b19 * ((double)this.b19 + 0.018 * (double)this.l67) / (double)this.b19 * ((this.l44 == 1) ? (1.013 + 0.055 * (double)this.k44) : 1.0) * (1.0 - 0.12 * (double)this.k32 * (double)this.l32) * (1.0 - 0.08 * (double)this.k33 * (double)this.l33) * (1.0 - 0.08 * (double)this.k34 * (double)this.l34) * ((double)this.b19 + 0.065 * (double)this.l70) / (double)this.b19 * ((double)this.b19 + 0.056 * (double)this.l71) / (double)this.b19);
+			this.c79 = (float)(1.0 - (1f - this.k32 * this.l32) * (1.0 - 0.11 * this.l56) * (1.0 - Math.Exp(-0.6698 / (this.k67 / (0.746 * this.i4))) * this.l67) * (1.0 - 0.035 * this.l69));
+			this.c80 = (float)(1.0 - (1.0 - (double)this.k33 * this.l33 * 0.835));
+			this.c81 = (float)(1.0 - (1.0 - (double)this.k34 * this.l34 * 0.675) * (1f - this.k32 * this.l32));
+			this.c82 = (float)(1.0 - (1.0 - 0.13 * this.l47) * (1.0 + 0.05 * this.l48) * (1.0 - 0.21 * this.l49) * (1.0 - 0.25 * this.l50) * (1.0 - 0.02 * this.l53) * (1.0 - this.k54 * this.l54) * (1.0 - 0.02 * this.l55) * (1.0 - 0.02 * this.l56) * (1.0 - 0.06 * this.l68) - 0.48 * this.l67 - 0.12 * this.l71);
+			this.c83 = (float)(1.0 - (1.0 - 0.0 * this.l57) * (1.0 - 0.22 * this.k58 * this.l58) * (1.0 - 0.12 * this.l59) * (1.0 - 0.42 * this.l60) * (1.0 - 0.15 * this.l61) * (1.0 - 0.6 * this.l67));
+			this.c84 = (float)(1.0 - (1.0 - 0.02 * this.l35) * (1.0 - this.l36 * 0.075 * ((this.k36 == 1) ? 0.95 : ((this.k36 == 2) ? 1.7 : 0.0))) * (1.0 + 0.025 * this.l37) * (1.0 + 0.035 * this.l38) * (1.0 + 0.025 * this.l39) * (1.0 + 0.025 * this.l40) * (1.0 + 0.025 * this.l41) * (1.0 + 0.03 * this.l42) * (1.0 + 0.03 * this.l43) * (1.0 - this.l44 * 0f * this.k44) * (1.0 - 0.11 * this.l52) * (1.0 - 0.03 * this.l55) * (1.0 - 0.03 * this.l56) * (1.0 + 0.1 * this.l65) * (1.0 + 0.1 * this.l71));
+			this.c85 = (float)(1.0 - (1.0 - 0.205 * this.l37) * (1.0 - 0.135 * this.l38) * (1.0 - 0.235 * this.l39) * (1.0 - 0.235 * this.l40) * (1.0 - 0.3 * this.l41) * (1.0 - 0.27 * this.l42) * (1.0 - 0.33 * this.l43) * (1.0 - 1.4 * this.k44 * this.l44) * (1.0 - 0.06 * this.l45) * (1.0 - 0.41 * this.l48) * (1.0 - 0.105 * this.l51) * (1.0 - 0.11 * this.l52) * (1.0 - 0.08 * this.l46) * (1.0 - 0.15 * this.l47) * (1.0 - 0.03 * this.l55) * (1.0 - 0.03 * this.l56) * (1.0 - 0.1 * this.l57) * (1.0 - 0.41 * this.l64) * (1.0 - 0.7 * this.l65) * (1.0 - 0.7 * this.l66) * (1.0 - 0.0 * this.l67) * (1.0 + 0.3 * this.l70) * (1.0 - 0.7 * this.l71));
+			this.c86 = (float)(this.b19 * (this.b19 + 0.002 * this.l38) / this.b19 * (this.b19 + 0.002 * this.l39) / this.b19 * (this.b19 + 0.002 * this.l40) / this.b19 * (this.b19 + 0.001 * this.l52) / this.b19 * (this.b19 + 0.001 * this.l46) / this.b19 * (this.b19 + 0.005 * this.l47) / this.b19 * (this.b19 + 0.0055 * this.l62) / this.b19 * (this.b19 + 0.019 * this.l63) / this.b19 * (this.b19 + 0.015 * this.l64) / this.b19 * (this.b19 + 0.1 * this.l65) / this.b19 * (this.b19 + 0.115 * this.l66) / this.b19 * (this.b19 + 0.018 * this.l67) / this.b19 * ((this.l44 == 1) ? (1.013 + 0.055 * this.k44) : 1.0) * (1.0 - 0.12 * this.k32 * this.l32) * (1.0 - 0.08 * this.k33 * this.l33) * (1.0 - 0.08 * this.k34 * this.l34) * (this.b19 + 0.065 * this.l70) / this.b19 * (this.b19 + 0.056 * this.l71) / this.b19);
 			if (this.c79 < 0.95f)
 			{
 				this.e79 = this.c79;
@@ -3447,18 +3447,18 @@ namespace ValdeLix
 			this.f20 = (this.d15 + this.e15 + this.f15) / (this.d15 + this.e15 + this.f15);
 			this.g20 = this.d20 * this.e20 * this.f20;
 			this.h20 = (this.d15 + this.e15 + this.f15) / (this.d13 + this.e13 + this.f13);
-			this.i25 = (float)((double)this.b19 - 0.11);
+			this.i25 = (float)(this.b19 - 0.11);
 			this.m22 = this.m22temp / this.e19 / this.d19;
 			this.m19 = 1f / this.m18;
 			this.m20 = this.m19 * 9087f;
-			this.m23 = (float)(10.64 / ((double)(this.m22 * 3600f / 44f) / 2797.115));
+			this.m23 = (float)(10.64 / (this.m22 * 3600f / 44f / 2797.115));
 			this.m24 = 1f / this.m23;
 			this.m25 = this.m24 * 9087f;
-			this.a24 = this.h20 * this.g19 / (this.h19 * this.g20) * (1f - this.k73 * (float)this.l73);
+			this.a24 = this.h20 * this.g19 / (this.h19 * this.g20) * (1f - this.k73 * this.l73);
 			this.m28 = this.a24 * this.m24;
 			if (this.l65 + this.l66 + this.l71 > 0)
 			{
-				this.m28 = (float)((double)this.m28 / 1.117);
+				this.m28 = (float)(this.m28 / 1.117);
 			}
 			this.m27 = 1f / this.m28;
 			this.m29 = this.m28 * 9087f;
@@ -3471,7 +3471,7 @@ namespace ValdeLix
 			this.a27 = this.m27 / this.m23 - 1f;
 			this.a28 = 1f - this.m29 / this.m20;
 			this.a29 = 1f - this.m29 / this.m25;
-			this.a29 = (float)((double)this.a29 + 0.0005);
+			this.a29 = (float)(this.a29 + 0.0005);
 			this.a29 = (float)Conversion.Int((double)(this.a29 * 1000f));
 			this.a29 /= 10f;
 			this.CO2Reduction.Text = "Carbon Dioxide Reduction =" + Conversion.Str(this.a29) + "%";
@@ -4130,7 +4130,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			if ((double)this.float1 > 0.0)
+			if (this.float1 > 0.0)
 			{
 				this.l33 = 1;
 				this.k33 = this.float1;
@@ -4149,7 +4149,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			if ((double)this.float1 > 0.0)
+			if (this.float1 > 0.0)
 			{
 				this.l32 = 1;
 				this.k32 = this.float1;
@@ -4168,7 +4168,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			if ((double)this.float1 > 0.0)
+			if (this.float1 > 0.0)
 			{
 				this.l34 = 1;
 				this.k34 = this.float1;
@@ -4191,7 +4191,7 @@ namespace ValdeLix
 			this.int1 = checked(Strings.Len(this.str1) - 1);
 			this.str3 = Strings.Mid(this.str1, 1, this.int1);
 			this.float1 = (float)(Conversion.Val(this.str3) / 100.0);
-			if ((double)this.float1 > 0.0)
+			if (this.float1 > 0.0)
 			{
 				this.l73 = 1;
 				this.k73 = this.float1;
