@@ -255,9 +255,9 @@ namespace ValdeLix
 
 		public ValdeLix()
 		{
-			this.Load += this.Form1_Load;
-			this.KeyDown += this.Form1_KeyDown;
-			this.KeyUp += this.Form1_KeyUp;
+			this.Load += this.ValdeLix_Load;
+			this.KeyDown += this.ValdeLix_KeyDown;
+			this.KeyUp += this.ValdeLix_KeyUp;
 			this.l32 = 0;
 			this.k32 = 0f;
 			this.l33 = 0;
@@ -2677,7 +2677,7 @@ namespace ValdeLix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler handler = new EventHandler(this.EngineFrictionSelection_SelectedValueChanged);
+				EventHandler handler = new EventHandler(this.EngineFrictionSelect_SelectedValueChanged);
 				if (this._EngineFrictionSelect != null)
 				{
 					this._EngineFrictionSelect.SelectedValueChanged -= handler;
@@ -3062,7 +3062,7 @@ namespace ValdeLix
 			}
 		}
 
-		private void Form1_Load(object sender, EventArgs e)
+		private void ValdeLix_Load(object sender, EventArgs e)
 		{
 			this.SmallCar.Checked = true;
 			this.Text = "IXDEZO Lumped Parameter Model FRM Version 2.12";
@@ -3116,7 +3116,7 @@ namespace ValdeLix
 			this.Calculate_Result();
 		}
 
-		private void Form1_KeyDown(object sender, KeyEventArgs e)
+		private void ValdeLix_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.F11)
 			{
@@ -3125,7 +3125,7 @@ namespace ValdeLix
 			}
 		}
 
-		private void Form1_KeyUp(object sender, KeyEventArgs e)
+		private void ValdeLix_KeyUp(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.F11)
 			{
@@ -3527,7 +3527,7 @@ namespace ValdeLix
 			this.Calculate_Result();
 		}
 
-		private void EngineFrictionSelection_SelectedValueChanged(object sender, EventArgs e)
+		private void EngineFrictionSelect_SelectedValueChanged(object sender, EventArgs e)
 		{
 			if (Operators.ConditionalCompareObjectEqual(this.EngineFrictionSelect.SelectedItem, "None", false))
 			{
